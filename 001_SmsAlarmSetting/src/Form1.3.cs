@@ -314,7 +314,7 @@ namespace SmsAlarmSetting
             spSendCmd(Sp, cmdSer);
 
             btnSpPramaWrite_Click(this, System.EventArgs.Empty);
-            button2_Click(this, System.EventArgs.Empty);
+            button1_Click_1(this, System.EventArgs.Empty);
 
             btnNetPramaWrite_Click(this, System.EventArgs.Empty);
 

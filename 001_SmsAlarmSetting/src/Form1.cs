@@ -8,6 +8,7 @@ using System.Media;
 using System.Collections;
 using System.IO;
 using System.Threading;
+using System.Runtime.InteropServices;
 
 
 namespace SmsAlarmSetting
@@ -29,6 +30,23 @@ namespace SmsAlarmSetting
         private TimeSpan rtcTimeSpan = DateTime.Now - DateTime.Now;
 
         private DTU dtu = new DTU();
+
+        private UpdateTextEventHandler updateText;
+
+        //参数拆分线程、指令发送线程
+        private System.Threading.Thread splitePrama;
+        private System.Threading.Thread SpSendCmd;
+
+        //窗口关闭、指令应答、进入配置状态标志
+        private bool formClosing = false;
+        private bool flagOk = false;
+        private bool inSetOk = false;
+
+        [DllImport("kernel32")]
+        private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
+
+        [DllImport("kernel32")]
+        private static extern int WritePrivateProfileString(string section, string key, string val, string filePath);
 
         /// <summary>
         /// 构造函数
@@ -849,7 +867,7 @@ namespace SmsAlarmSetting
 
         private void tboxSpRecv_DoubleClick(object sender, EventArgs e)
         {
-            tboxSpRecv.Text = "";
+            tboSpRecv.Text = "";
         }
     }
 }

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace SonUnit
+{
+    public partial class DeclareForm : Form
+    {
+        public DeclareForm()
+        {
+            InitializeComponent();
+        }
+    }
+}
