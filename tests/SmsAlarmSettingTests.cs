@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -133,9 +134,12 @@ namespace Tests
                     Do(form, "btnEnterConf");
                     Do(form, "btnCancelConf");
                     lock (statuses) Assert.Equal("操作成功", statuses.Last(s => s != "欢迎使用"));
+                    Ui.Type(form, "tboCSQ", "");
+                    Do(form, "btnCSQ");
+                    Assert.Equal("", Ui.Text(form, "tboCSQ"));
                     Assert.EndsWith("AT+SAVE=ON|AT+DTUPHONE=13912345678|AT+DTUPWD=|AT+DTUDID=|AT+RECOVER=ON|" +
                         "AT+DTUTYPE?|AT+DTUID?|AT+DTUDID?|AT+DTUHWV?|AT+DTUSWV?|AT+DTUPHONE?|AT+DTUPWD?|AT+CSQ?|AT+REBOOT=ON|" +
-                        "+++|AT+DEBUG=ON|AT+OUTSET=ON|+++|AT+DEBUG=OFF|AT+OUTSET=ON|+++|AT+OUTSET=ON", Sent(device));
+                        "+++|AT+DEBUG=ON|AT+OUTSET=ON|+++|AT+DEBUG=OFF|AT+OUTSET=ON|+++|AT+OUTSET=ON|AT+CSQ?", Sent(device));
                 });
             }
         }
@@ -474,7 +478,8 @@ namespace Tests
             {
                 Form1 form = Start(Settings());
                 Ui.Click(form, "关于AToolStripMenuItem");
-                Assert.Equal("about: 确定 版本：" + Application.ProductVersion + " GPRS DTU参数设置软件", Assert.Single(Ui.Shown));
+                string version = typeof(Form1).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion;
+                Assert.Equal("about: 确定 版本：" + version + " GPRS DTU参数设置软件", Assert.Single(Ui.Shown));
             });
         }
 
