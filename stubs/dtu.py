@@ -8,7 +8,7 @@ while out of config mode lines are data for the centre. SMSA/SMSS/SMSU<number>,<
 is an SMS it would send (one to its own DTUPHONE comes back as SMSR), IPDS<length>:<data> is data
 it would send to centre 0.
 """
-import datetime, os, re, select, tty
+import datetime, os, re, select, signal, tty
 
 FACTORY = {
     'DTUTYPE': 'GPRS-DTU', 'DTUID': '860000000000001', 'DTUDID': '00000001', 'DTUHWV': 'V1.0',
@@ -129,6 +129,7 @@ def main():
         os.unlink(path)
     os.symlink(os.ttyname(tty_fd), path)
     print('DTU on %s' % path, flush=True)
+    signal.signal(signal.SIGINT, signal.default_int_handler)  # a job that a script starts with & ignores SIGINT
     dtu = Dtu(lambda data: os.write(master, data))
     buf = bytearray()
     try:

@@ -79,6 +79,7 @@ def main():
         os.unlink(args.path)
     os.symlink(os.ttyname(tty_fd), args.path)
     print('XL60 slave (type %d) on %s' % (args.type, args.path), flush=True)
+    signal.signal(signal.SIGINT, signal.default_int_handler)  # a job that a script starts with & ignores SIGINT
     stopped = []
     signal.signal(signal.SIGUSR1, lambda *a: stopped.pop() if stopped else stopped.append(True))
     buf = bytearray()

@@ -124,8 +124,17 @@ namespace SerialEvents
                 Console.WriteLine("usage: mono SerialEvents.exe PROGRAM.exe");
                 return 2;
             }
+            // the program runs in a domain of its own, whose entry assembly (Application.ProductVersion's) is the program
+            AppDomain domain = AppDomain.CreateDomain(Path.GetFileName(args[0]));
+            domain.SetData("program", Path.GetFullPath(args[0]));
+            domain.DoCallBack(Start);
+            return domain.ExecuteAssembly(args[0], new string[0]);
+        }
+
+        static void Start()
+        {
             // the program's own references load from its folder, as when it runs alone
-            string dir = Path.GetDirectoryName(Path.GetFullPath(args[0]));
+            string dir = Path.GetDirectoryName((string)AppDomain.CurrentDomain.GetData("program"));
             AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
             {
                 string file = Path.Combine(dir, new AssemblyName(e.Name).Name + ".dll");
@@ -133,9 +142,6 @@ namespace SerialEvents
             };
             CrossThread.Install();
             Raiser.Start();
-            Assembly program = Assembly.LoadFrom(args[0]);
-            object result = program.EntryPoint.Invoke(null, program.EntryPoint.GetParameters().Length == 0 ? null : new object[] { new string[0] });
-            return result is int ? (int)result : 0;
         }
     }
 }
