@@ -15,6 +15,8 @@ mkdir -p stubs/bin
 gcc -shared -fPIC -O2 -o stubs/bin/serial_pty.so stubs/serial_pty.c -ldl
 gcc -shared -fPIC -O2 -o stubs/bin/libkernel32.so stubs/kernel32.c
 export LD_PRELOAD=$top/stubs/bin/serial_pty.so LD_LIBRARY_PATH=$top/stubs/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}
+# the code page (Encoding.Default) holds Chinese text, as on a Chinese Windows; under LANG=C it is ASCII
+export LC_ALL=C.UTF-8
 
 run() { # run DEVICE-SCRIPT PORT PROGRAM.exe [DEVICE ARGS...]
     local script=$1 port=$2 exe=$3

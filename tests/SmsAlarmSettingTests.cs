@@ -153,6 +153,9 @@ namespace Tests
                 {
                     Form1 form = Configure(device);
                     string[] fields = { "tboType", "tboIMEI", "tboDID", "tboHardVer", "tboSoftVer", "tboPhone", "tboPwd", "tboCSQ" };
+                    List<string> offThread = new List<string>();
+                    foreach (string field in fields.Concat(new[] { "tboSpRecv" }))
+                        Ui.Get<Control>(form, field).TextChanged += (s, e) => { if (((Control)s).InvokeRequired) lock (offThread) offThread.Add(((Control)s).Name); };
                     Do(form, "btnReadSysPrama");
                     Assert.Equal(new[] { "GPRS-DTU", "860000000000001", "00000001", "V1.0", "V1.0", "13800000000", "1234", "25" }, Texts(form, fields));
                     Ui.Type(form, "tboPhone", "13900000001");
@@ -165,6 +168,7 @@ namespace Tests
                     foreach (string field in fields) Ui.Type(form, field, "");
                     Do(form, "btnReadSysPrama");
                     Assert.Equal(new[] { "13900000001", "4321", "00000042" }, Texts(form, "tboPhone", "tboPwd", "tboDID"));
+                    lock (offThread) Assert.Empty(offThread);
                 });
             }
         }
@@ -241,15 +245,17 @@ namespace Tests
                     Ui.Get<ComboBox>(form, "cboNetType").SelectedIndex = 1;
                     Ui.Type(form, "tboNum1", "13900000001");
                     Ui.Type(form, "tboNum5", "13900000005");
-                    Ui.Type(form, "tboHeartBeat", "414243");
-                    Ui.Type(form, "tboReg", "REG9");
+                    Ui.Type(form, "tboHeartBeat", "E5BC80");
+                    Ui.Type(form, "tboReg", "站9");
                     Do(form, "btnConnectPramaWrite");
-                    Assert.Contains("AT+CMMOD=4|AT+CMTYPE=2|AT+CMHBI=60|AT+CMTIT=30|AT+CMTSD=10|AT+CMNUM=13900000001,,,,13900000005|AT+CMHB=414243|AT+DTUREG=52454739", Sent(device));
+                    Assert.Contains("AT+CMMOD=4|AT+CMTYPE=2|AT+CMHBI=60|AT+CMTIT=30|AT+CMTSD=10|AT+CMNUM=13900000001,,,,13900000005|AT+CMHB=E5BC80|AT+DTUREG=E7AB9939", Sent(device));
 
                     Ui.Get<CheckBox>(form, "checkBoxReg").Checked = true;
                     Ui.Get<CheckBox>(form, "checkBoxHB").Checked = false;
                     Do(form, "btnConnectPramaRead");
-                    Assert.Equal(new[] { "数据唤醒", "UDP", "60", "30", "10", "13900000001", "13900000005", "ABC", "52 45 47 39 " }, Texts(form, fields));
+                    Assert.Equal(new[] { "数据唤醒", "UDP", "60", "30", "10", "13900000001", "13900000005", "开", "E7 AB 99 39 " }, Texts(form, fields));
+                    Ui.Get<CheckBox>(form, "checkBoxReg").Checked = false;
+                    Assert.Equal("站9", Ui.Text(form, "tboReg"));
                 });
             }
         }
@@ -271,18 +277,22 @@ namespace Tests
                     Ui.Get<ComboBox>(form, "cboSmsCode").SelectedIndex = 2;
                     Ui.Get<ComboBox>(form, "cboSmsOnly").SelectedIndex = 1;
                     for (int i = 1; i <= 4; i++) Ui.Type(form, "tboSmsTarget" + i, "1390000000" + i);
-                    Ui.Type(form, "tboSmsOK", "59 45 53");
-                    Ui.Type(form, "tboSmsFail", "NO");
+                    Ui.Type(form, "tboSmsOK", "E6 98 AF");
+                    Ui.Type(form, "tboSmsFail", "否");
                     Do(form, "button1");
                     Assert.Contains("AT+SMCODE=2|AT+SMONLY=1|AT+SMTART=0|AT+SMTARZ=|AT+SMTAR=1,13900000001|AT+SMTAR=2,13900000002|" +
-                        "AT+SMTAR=3,13900000003|AT+SMTAR=4,13900000004|AT+SMOK=594553|AT+SMFAIL=4E4F", Sent(device));
+                        "AT+SMTAR=3,13900000003|AT+SMTAR=4,13900000004|AT+SMOK=E698AF|AT+SMFAIL=E590A6", Sent(device));
 
                     Ui.Get<CheckBox>(form, "checkBoxOK").Checked = false;
                     Ui.Get<CheckBox>(form, "checkBoxFail").Checked = true;
                     for (int i = 1; i <= 4; i++) Ui.Type(form, "tboSmsTarget" + i, "");
                     Do(form, "button2");
-                    Assert.Equal(new[] { "UCS2", "是", "0", "", "13900000001", "13900000004", "YES", "4E 4F " }, Texts(form, fields));
+                    Assert.Equal(new[] { "UCS2", "是", "0", "", "13900000001", "13900000004", "是", "E5 90 A6 " }, Texts(form, fields));
                     Assert.Equal("13900000003", Ui.Text(form, "tboSmsTarget3"));
+                    Ui.Get<CheckBox>(form, "checkBoxFail").Checked = false;
+                    Ui.Get<CheckBox>(form, "checkBoxOK").Checked = true;
+                    Ui.Get<CheckBox>(form, "checkBoxOK").Checked = false;
+                    Assert.Equal(new[] { "是", "否" }, Texts(form, "tboSmsOK", "tboSmsFail"));
                 });
             }
         }
@@ -439,6 +449,10 @@ namespace Tests
                     Assert.Equal("61 62 63 64 ", Ui.Text(form, "tbo" + name));
                     hex.Checked = false;
                     Assert.Equal("abcd", Ui.Text(form, "tbo" + name));
+                    Ui.Type(form, "tbo" + name, "开1");
+                    hex.Checked = true;
+                    hex.Checked = false;
+                    Assert.Equal("开1", Ui.Text(form, "tbo" + name));
                 }
             });
         }
@@ -496,7 +510,7 @@ namespace Tests
         }
 
         [Fact]
-        public void MistakesAReadOutOfConfigModeTimesOutAndALongOkMessageIsRefused()
+        public void MistakesAReadOutOfConfigModeTimesOutAnUnreadableReplyIsSkippedAndALongOkMessageIsRefused()
         {
             using (Device device = new Device("dtu.py"))
             {
@@ -512,6 +526,14 @@ namespace Tests
                     Assert.Equal("", Ui.Text(form, "tboType"));
                     Assert.Equal("AT+DTUTYPE?", Sent(device));
                     lock (statuses) Assert.DoesNotContain("操作成功", statuses);
+
+                    Do(form, "btnEnterConf");
+                    Ui.Type(form, "tboSend", "AT+SMCODE=x");
+                    Ui.Click(form, "btnSend");
+                    Assert.True(Ui.Until(() => device.Output.Contains("recv: AT+SMCODE=x")));
+                    Do(form, "button2");
+                    Assert.Equal(new[] { "", "0", "OK", "FAIL" }, Texts(form, "cboSmsCode", "tboSmsTarTime", "tboSmsOK", "tboSmsFail"));
+                    lock (statuses) Assert.Equal("操作成功", statuses.Last(s => s != "欢迎使用"));
 
                     Ui.Type(form, "tboSmsOK", "0123456789");
                     KeyPressEventArgs key = new KeyPressEventArgs('x');

@@ -17,7 +17,7 @@ namespace Tests
 {
     /// <summary>
     /// Drives the programs' forms as a person would, on one UI thread, with the stand-ins of stubs/:
-    /// DataReceived and cross-thread control calls from SerialEvents, the devices from the scripts.
+    /// DataReceived from SerialEvents, the devices from the scripts.
     /// </summary>
     static class Ui
     {
@@ -29,7 +29,6 @@ namespace Tests
 
         static Ui()
         {
-            SerialEvents.CrossThread.Install();
             SerialEvents.Raiser.Start();
             Thread thread = new Thread(() =>
             {

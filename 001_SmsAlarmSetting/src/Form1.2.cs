@@ -575,7 +575,7 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    tboHeartBeat.Text = System.Text.Encoding.ASCII.GetString(cmHB);
+                    tboHeartBeat.Text = System.Text.Encoding.Default.GetString(cmHB);
                 }
             }
             catch (Exception er)
@@ -598,7 +598,7 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    tboReg.Text = System.Text.Encoding.ASCII.GetString(dtureg);
+                    tboReg.Text = System.Text.Encoding.Default.GetString(dtureg);
                 }
             }
             catch (Exception er)
@@ -756,7 +756,7 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    tboSmsOK.Text = System.Text.Encoding.ASCII.GetString(myByte);
+                    tboSmsOK.Text = System.Text.Encoding.Default.GetString(myByte);
                 }
             }
             catch (Exception er)
@@ -818,7 +818,7 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    tboSmsFail.Text = System.Text.Encoding.ASCII.GetString(myByte);
+                    tboSmsFail.Text = System.Text.Encoding.Default.GetString(myByte);
                 }
             }
             catch (Exception er)
@@ -900,7 +900,7 @@ namespace SmsAlarmSetting
             try
             {
                 if (Char.IsControl(e.KeyChar)) return;
-                if (dtu.cmHB.Length >= 256)
+                if (dtu.cmHB.Length >= 128)
                 {
                     e.Handled = true;
                     throw new Exception("输入字节长度超过128字节！");
@@ -917,7 +917,7 @@ namespace SmsAlarmSetting
             try
             {
                 if (Char.IsControl(e.KeyChar)) return;
-                if (dtu.dtuReg.Length >= 256)
+                if (dtu.dtuReg.Length >= 128)
                 {
                     e.Handled = true;
                     throw new Exception("输入字节长度超过128字节！");

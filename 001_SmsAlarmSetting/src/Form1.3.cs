@@ -121,7 +121,7 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    tboDtuHead.Text = System.Text.Encoding.ASCII.GetString(bLoad);
+                    tboDtuHead.Text = System.Text.Encoding.Default.GetString(bLoad);
                 }
             }
             catch (Exception ex)
@@ -151,7 +151,7 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    tboDtuRear.Text = System.Text.Encoding.ASCII.GetString(bLoad);
+                    tboDtuRear.Text = System.Text.Encoding.Default.GetString(bLoad);
                 }
             }
             catch (Exception ex)
@@ -181,7 +181,7 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    tboOnlineMsg.Text = System.Text.Encoding.ASCII.GetString(bLoad);
+                    tboOnlineMsg.Text = System.Text.Encoding.Default.GetString(bLoad);
                 }
             }
             catch (Exception ex)

@@ -20,7 +20,7 @@ namespace SmsAlarmSetting
         public Hashtable hashSendNum = new Hashtable();
         public Hashtable hashSendMsg = new Hashtable();
 
-        public string FILE_NAME = Environment.SystemDirectory + "\\GPRSDTUSET.ini";
+        public string FILE_NAME = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "GPRSDTUSET.ini");
 
         private string dataSpRead = "";
         
@@ -198,16 +198,16 @@ namespace SmsAlarmSetting
                     GetPrivateProfileString("NET", "CenterPort", this.tboCenterPort.Text, builder, 256, FILE_NAME);
                     this.tboCenterPort.Text = builder.ToString().Trim();
 
-                    GetPrivateProfileString("NET", "CenterIp1", this.tboCenterIp.Text, builder, 256, FILE_NAME);
+                    GetPrivateProfileString("NET", "CenterIp1", this.tboCenterIp1.Text, builder, 256, FILE_NAME);
                     this.tboCenterIp1.Text = builder.ToString().Trim();
 
-                    GetPrivateProfileString("NET", "CenterPort1", this.tboCenterPort.Text, builder, 256, FILE_NAME);
+                    GetPrivateProfileString("NET", "CenterPort1", this.tboCenterPort1.Text, builder, 256, FILE_NAME);
                     this.tboCenterPort1.Text = builder.ToString().Trim();
 
-                    GetPrivateProfileString("NET", "CenterIp2", this.tboCenterIp.Text, builder, 256, FILE_NAME);
+                    GetPrivateProfileString("NET", "CenterIp2", this.tboCenterIp2.Text, builder, 256, FILE_NAME);
                     this.tboCenterIp2.Text = builder.ToString().Trim();
 
-                    GetPrivateProfileString("NET", "CenterPort2", this.tboCenterPort.Text, builder, 256, FILE_NAME);
+                    GetPrivateProfileString("NET", "CenterPort2", this.tboCenterPort2.Text, builder, 256, FILE_NAME);
                     this.tboCenterPort2.Text = builder.ToString().Trim();
 
                     GetPrivateProfileString("CONNECT", "NetMode", this.cboNetMode.Text, builder, 256, FILE_NAME);
@@ -366,6 +366,7 @@ namespace SmsAlarmSetting
                     Sp.ReadTimeout = 200;
                     Sp.NewLine = "\r";
 
+                    this.Sp.DataReceived -= new SerialDataReceivedEventHandler(Sp_DataReceived);
                     this.Sp.DataReceived += new SerialDataReceivedEventHandler(Sp_DataReceived);
 
                     this.Sp.Open();
@@ -440,7 +441,7 @@ namespace SmsAlarmSetting
                 {
                     while (!formClosing)
                     {
-                        StatusLbl.Text = "欢迎使用";
+                        this.BeginInvoke(new MethodInvoker(delegate { StatusLbl.Text = "欢迎使用"; }));
                         if (dev.cmds.Count != 0)
                         {
                             break;
@@ -450,7 +451,7 @@ namespace SmsAlarmSetting
 
                     while (dev.cmds.Count > 0)
                     {
-                        StatusLbl.Text = "正在发送命令。。。";
+                        this.BeginInvoke(new MethodInvoker(delegate { StatusLbl.Text = "正在发送命令。。。"; }));
                         flagOk = false;
                         string cmd = (string)dev.cmds[0];
                         if (cmd == "+++")
@@ -461,7 +462,7 @@ namespace SmsAlarmSetting
                         {
                             dev.sp.WriteLine(cmd);
                         }
-                        tboSpRecv.Text += cmd + "\r\n";
+                        this.BeginInvoke(new MethodInvoker(delegate { tboSpRecv.Text += cmd + "\r\n"; }));
                         int alivecount = 0;
                         for (alivecount = 0; alivecount < 200; alivecount++)
                         {
@@ -478,7 +479,7 @@ namespace SmsAlarmSetting
                             throw new Exception("读取数据超时");
                         }
                     }
-                    StatusLbl.Text = "操作成功";
+                    this.BeginInvoke(new MethodInvoker(delegate { StatusLbl.Text = "操作成功"; }));
                     Console.Beep();
                 }
             }
@@ -507,289 +508,291 @@ namespace SmsAlarmSetting
                         string tmpStr = "";
                         if (dataSpRead.Contains("\n"))
                         {
-                            tmpStr = dataSpRead.Substring(0, dataSpRead.IndexOf("\n") + 1);
-                            if (tmpStr.StartsWith("SMSR"))
-                                {
-                                    string[] elem = tmpStr.Split(new string[] { ",", ":" }, StringSplitOptions.None);
-                                    tboSpRecv.Text = tboSpRecv.Text + "\r\n接收到短信:\r\n号码:" + elem[0].Substring(4) + "\r\n内容:" + elem[2];
-                                }                            
-                            else if (tmpStr.StartsWith("OK"))
+                            this.Invoke(new MethodInvoker(delegate
                             {
-                                flagOk = true;
-                            }
-                            else if (tmpStr.StartsWith("ERROR CMD"))
-                            {
-                                flagOk = true;
-                            }
-                            else if (tmpStr.Contains("in set mode"))
-                            {
-                                StatusLbl.Text = "DTU已进入设置状态";
-                                flagOk = true;
-                                inSetOk = true;
-                            }
-                            if (tmpStr.StartsWith("CSQ"))
-                            {
-                                this.tboCSQ.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DTUPHONE"))
-                            {
-                                this.tboPhone.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DTUPWD"))
-                            {
-                                this.tboPwd.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DTUTYPE"))
-                            {
-                                this.tboType.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DTUID"))
-                            {
-                                this.tboIMEI.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DTUDID"))
-                            {
-                                this.tboDID.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DTUHWV"))
-                            {
-                                this.tboHardVer.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DTUSWV"))
-                            {
-                                this.tboSoftVer.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("SMCODE"))
-                            {
-                                this.cboSmsCode.SelectedIndex = int.Parse(tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1));
-                            }
-                            else if (tmpStr.StartsWith("SMONLY"))
-                            {
-                                this.cboSmsOnly.SelectedIndex = int.Parse(tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1));
-                            }
-                            else if (tmpStr.StartsWith("SMTART"))
-                            {
-                                this.tboSmsTarTime.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("SMTARZ"))
-                            {
-                                this.tboSmsTransTar.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("SMTAR"))
-                            {
-                                string[] eles = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1).Split(new string[] { "," }, StringSplitOptions.None);
-                                this.tboSmsTarget1.Text = eles[0];
-                                this.tboSmsTarget2.Text = eles[1];
-                                this.tboSmsTarget3.Text = eles[2];
-                                this.tboSmsTarget4.Text = eles[3];
-                            }
-                            else if (tmpStr.StartsWith("SMOK"))
-                            {
-                                string ts = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                                dtu.smsOK = ts;
-                                this.tboSmsOK.Text = "";
-                                if (checkBoxOK.Checked)
-                                {
-                                    for (int i = ts.Length; i > 0; i -= 2)
+                                tmpStr = dataSpRead.Substring(0, dataSpRead.IndexOf("\n") + 1);
+                                dataSpRead = dataSpRead.Remove(0, tmpStr.Length);
+                                if (tmpStr.StartsWith("SMSR"))
                                     {
-                                        ts = ts.Insert(i, " ");
-                                    }
-                                    this.tboSmsOK.Text = ts;
-                                }
-                                else
+                                        string[] elem = tmpStr.Split(new string[] { ",", ":" }, StringSplitOptions.None);
+                                        tboSpRecv.Text = tboSpRecv.Text + "\r\n接收到短信:\r\n号码:" + elem[0].Substring(4) + "\r\n内容:" + elem[2];
+                                    }                            
+                                else if (tmpStr.StartsWith("OK"))
                                 {
+                                    flagOk = true;
+                                }
+                                else if (tmpStr.StartsWith("ERROR CMD"))
+                                {
+                                    flagOk = true;
+                                }
+                                else if (tmpStr.Contains("in set mode"))
+                                {
+                                    StatusLbl.Text = "DTU已进入设置状态";
+                                    flagOk = true;
+                                    inSetOk = true;
+                                }
+                                if (tmpStr.StartsWith("CSQ"))
+                                {
+                                    this.tboCSQ.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DTUPHONE"))
+                                {
+                                    this.tboPhone.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DTUPWD"))
+                                {
+                                    this.tboPwd.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DTUTYPE"))
+                                {
+                                    this.tboType.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DTUID"))
+                                {
+                                    this.tboIMEI.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DTUDID"))
+                                {
+                                    this.tboDID.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DTUHWV"))
+                                {
+                                    this.tboHardVer.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DTUSWV"))
+                                {
+                                    this.tboSoftVer.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("SMCODE"))
+                                {
+                                    this.cboSmsCode.SelectedIndex = int.Parse(tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1));
+                                }
+                                else if (tmpStr.StartsWith("SMONLY"))
+                                {
+                                    this.cboSmsOnly.SelectedIndex = int.Parse(tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1));
+                                }
+                                else if (tmpStr.StartsWith("SMTART"))
+                                {
+                                    this.tboSmsTarTime.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("SMTARZ"))
+                                {
+                                    this.tboSmsTransTar.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("SMTAR"))
+                                {
+                                    string[] eles = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1).Split(new string[] { "," }, StringSplitOptions.None);
+                                    this.tboSmsTarget1.Text = eles[0];
+                                    this.tboSmsTarget2.Text = eles[1];
+                                    this.tboSmsTarget3.Text = eles[2];
+                                    this.tboSmsTarget4.Text = eles[3];
+                                }
+                                else if (tmpStr.StartsWith("SMOK"))
+                                {
+                                    string ts = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                    dtu.smsOK = ts;
+                                    this.tboSmsOK.Text = "";
+                                    if (checkBoxOK.Checked)
+                                    {
+                                        for (int i = ts.Length; i > 0; i -= 2)
+                                        {
+                                            ts = ts.Insert(i, " ");
+                                        }
+                                        this.tboSmsOK.Text = ts;
+                                    }
+                                    else
+                                    {
+                                        byte[] bts = new byte[ts.Length / 2];
+                                        for (int i = 0; i < ts.Length; i += 2)
+                                        {
+                                            bts[i / 2] = Convert.ToByte(ts.Substring(i, 2), 16);
+                                        }
+                                        this.tboSmsOK.Text = System.Text.Encoding.Default.GetString(bts);
+                                    }
+                                }
+                                else if (tmpStr.StartsWith("SMFAIL"))
+                                {
+                                    string ts = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                    dtu.smsFail = ts;
+                                    this.tboSmsFail.Text = "";
+                                    if (checkBoxFail.Checked)
+                                    {
+                                        for (int i = ts.Length; i > 0; i -= 2)
+                                        {
+                                            ts = ts.Insert(i, " ");
+                                        }
+                                        this.tboSmsFail.Text = ts;
+                                    }
+                                    else
+                                    {
+                                        byte[] bts = new byte[ts.Length / 2];
+                                        for (int i = 0; i < ts.Length; i += 2)
+                                        {
+                                            bts[i / 2] = Convert.ToByte(ts.Substring(i, 2), 16);
+                                        }
+                                        this.tboSmsFail.Text = System.Text.Encoding.Default.GetString(bts);
+                                    }
+                                }
+                                else if (tmpStr.StartsWith("SERBAUD"))
+                                {
+                                    this.cboSerbaud.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("SERDATA"))
+                                {
+                                    this.cboSerData.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("SERSTOP"))
+                                {
+                                    this.cboSerStop.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("SERTIME"))
+                                {
+                                    this.tboSERTIME.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("SERRBI"))
+                                {
+                                    this.tboSERRBI.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("SERTBI"))
+                                {
+                                    this.tboSERTBI.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("SERCHECK"))
+                                {
+                                    this.cboSerCheck.SelectedIndex = int.Parse(tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1)) - 1;
+                                }
+                                else if (tmpStr.StartsWith("SERRS485"))
+                                {
+                                    string bs = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                    if (bs == "1")
+                                    {
+                                        this.cboRS485.Checked = true;
+                                    }
+                                    else
+                                    {
+                                        this.cboRS485.Checked = false;
+                                    }
+                                }
+                                else if (tmpStr.StartsWith("DMBC"))
+                                {
+                                    string bs = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                    if (bs == "1")
+                                    {
+                                        this.cboDMBC.Checked = true;
+                                    }
+                                    else
+                                    {
+                                        this.cboDMBC.Checked = false;
+                                    }
+                                }
+                                else if (tmpStr.StartsWith("DMFC"))
+                                {
+                                    string bs = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                    if (bs == "1")
+                                    {
+                                        this.cboDMFC.Checked = true;
+                                    }
+                                    else
+                                    {
+                                        this.cboDMFC.Checked = false;
+                                    }
+                                }
+                                else if (tmpStr.StartsWith("DMTO"))
+                                {
+                                    this.tboDmTo.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("APNNUM"))
+                                {
+                                    this.tboAPNNum.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("APNNAME"))
+                                {
+                                    this.tboApnName.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("APNUSR"))
+                                {
+                                    this.tboApnUser.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("APNPWD"))
+                                {
+                                    this.tboApnPwd.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DCSVRIP0"))
+                                {
+                                    this.tboCenterIp.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DCSVRPORT0"))
+                                {
+                                    this.tboCenterPort.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DCSVRIP1"))
+                                {
+                                    this.tboCenterIp1.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DCSVRPORT1"))
+                                {
+                                    this.tboCenterPort1.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DCSVRIP2"))
+                                {
+                                    this.tboCenterIp2.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("DCSVRPORT2"))
+                                {
+                                    this.tboCenterPort2.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("CMMOD"))
+                                {
+                                    this.cboNetMode.SelectedIndex = int.Parse(tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1)) - 1;
+                                }
+                                else if (tmpStr.StartsWith("CMTYPE"))
+                                {
+                                    this.cboNetType.SelectedIndex = int.Parse(tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1)) - 1;
+                                }
+                                else if (tmpStr.StartsWith("CMHBI"))
+                                {
+                                    this.tboHBI.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("CMTIT"))
+                                {
+                                    this.tboTIT.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("CMTSD"))
+                                {
+                                    this.tboTSD.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
+                                }
+                                else if (tmpStr.StartsWith("CMNUM"))
+                                {
+                                    string[] eles = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1).Split(new string[] { "," }, StringSplitOptions.None);
+                                    this.tboNum1.Text = eles[0];
+                                    this.tboNum2.Text = eles[1];
+                                    this.tboNum3.Text = eles[2];
+                                    this.tboNum4.Text = eles[3];
+                                    this.tboNum5.Text = eles[4];
+                                }
+                                else if (tmpStr.StartsWith("CMHB"))
+                                {
+                                    string ts = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
                                     byte[] bts = new byte[ts.Length / 2];
                                     for (int i = 0; i < ts.Length; i += 2)
                                     {
                                         bts[i / 2] = Convert.ToByte(ts.Substring(i, 2), 16);
                                     }
-                                    this.tboSmsOK.Text = System.Text.Encoding.ASCII.GetString(bts);
+                                    this.dtu.cmHB = bts;
+                                    this.checkBoxHB_CheckedChanged(this, EventArgs.Empty);
                                 }
-                            }
-                            else if (tmpStr.StartsWith("SMFAIL"))
-                            {
-                                string ts = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                                dtu.smsFail = ts;
-                                this.tboSmsFail.Text = "";
-                                if (checkBoxFail.Checked)
+                                else if (tmpStr.StartsWith("DTUREG"))
                                 {
-                                    for (int i = ts.Length; i > 0; i -= 2)
-                                    {
-                                        ts = ts.Insert(i, " ");
-                                    }
-                                    this.tboSmsFail.Text = ts;
-                                }
-                                else
-                                {
+                                    string ts = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
                                     byte[] bts = new byte[ts.Length / 2];
                                     for (int i = 0; i < ts.Length; i += 2)
                                     {
                                         bts[i / 2] = Convert.ToByte(ts.Substring(i, 2), 16);
                                     }
-                                    this.tboSmsFail.Text = System.Text.Encoding.ASCII.GetString(bts);
+                                    this.dtu.dtuReg = bts;
+                                    this.checkBoxReg_CheckedChanged(this, EventArgs.Empty);
                                 }
-                            }
-                            else if (tmpStr.StartsWith("SERBAUD"))
-                            {
-                                this.cboSerbaud.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("SERDATA"))
-                            {
-                                this.cboSerData.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("SERSTOP"))
-                            {
-                                this.cboSerStop.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("SERTIME"))
-                            {
-                                this.tboSERTIME.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("SERRBI"))
-                            {
-                                this.tboSERRBI.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("SERTBI"))
-                            {
-                                this.tboSERTBI.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("SERCHECK"))
-                            {
-                                this.cboSerCheck.SelectedIndex = int.Parse(tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1)) - 1;
-                            }
-                            else if (tmpStr.StartsWith("SERRS485"))
-                            {
-                                string bs = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                                if (bs == "1")
-                                {
-                                    this.cboRS485.Checked = true;
-                                }
-                                else
-                                {
-                                    this.cboRS485.Checked = false;
-                                }
-                            }
-                            else if (tmpStr.StartsWith("DMBC"))
-                            {
-                                string bs = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                                if (bs == "1")
-                                {
-                                    this.cboDMBC.Checked = true;
-                                }
-                                else
-                                {
-                                    this.cboDMBC.Checked = false;
-                                }
-                            }
-                            else if (tmpStr.StartsWith("DMFC"))
-                            {
-                                string bs = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                                if (bs == "1")
-                                {
-                                    this.cboDMFC.Checked = true;
-                                }
-                                else
-                                {
-                                    this.cboDMFC.Checked = false;
-                                }
-                            }
-                            else if (tmpStr.StartsWith("DMTO"))
-                            {
-                                this.tboDmTo.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("APNNUM"))
-                            {
-                                this.tboAPNNum.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("APNNAME"))
-                            {
-                                this.tboApnName.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("APNUSR"))
-                            {
-                                this.tboApnUser.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("APNPWD"))
-                            {
-                                this.tboApnPwd.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DCSVRIP0"))
-                            {
-                                this.tboCenterIp.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DCSVRPORT0"))
-                            {
-                                this.tboCenterPort.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DCSVRIP1"))
-                            {
-                                this.tboCenterIp1.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DCSVRPORT1"))
-                            {
-                                this.tboCenterPort1.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DCSVRIP2"))
-                            {
-                                this.tboCenterIp2.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("DCSVRPORT2"))
-                            {
-                                this.tboCenterPort2.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("CMMOD"))
-                            {
-                                this.cboNetMode.SelectedIndex = int.Parse(tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1)) - 1;
-                            }
-                            else if (tmpStr.StartsWith("CMTYPE"))
-                            {
-                                this.cboNetType.SelectedIndex = int.Parse(tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1)) - 1;
-                            }
-                            else if (tmpStr.StartsWith("CMHBI"))
-                            {
-                                this.tboHBI.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("CMTIT"))
-                            {
-                                this.tboTIT.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("CMTSD"))
-                            {
-                                this.tboTSD.Text = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                            }
-                            else if (tmpStr.StartsWith("CMNUM"))
-                            {
-                                string[] eles = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1).Split(new string[] { "," }, StringSplitOptions.None);
-                                this.tboNum1.Text = eles[0];
-                                this.tboNum2.Text = eles[1];
-                                this.tboNum3.Text = eles[2];
-                                this.tboNum4.Text = eles[3];
-                                this.tboNum5.Text = eles[4];
-                            }
-                            else if (tmpStr.StartsWith("CMHB"))
-                            {
-                                string ts = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                                byte[] bts = new byte[ts.Length / 2];
-                                for (int i = 0; i < ts.Length; i += 2)
-                                {
-                                    bts[i / 2] = Convert.ToByte(ts.Substring(i, 2), 16);
-                                }
-                                this.dtu.cmHB = bts;
-                                this.checkBoxHB_CheckedChanged(this, EventArgs.Empty);
-                            }
-                            else if (tmpStr.StartsWith("DTUREG"))
-                            {
-                                string ts = tmpStr.Replace("\r\n", "").Substring(tmpStr.IndexOf("=") + 1);
-                                byte[] bts = new byte[ts.Length / 2];
-                                for (int i = 0; i < ts.Length; i += 2)
-                                {
-                                    bts[i / 2] = Convert.ToByte(ts.Substring(i, 2), 16);
-                                }
-                                this.dtu.dtuReg = bts;
-                                this.checkBoxReg_CheckedChanged(this, EventArgs.Empty);
-                            }
-
-                            dataSpRead = dataSpRead.Remove(0, tmpStr.Length);
+                            }));
                         }
                         else
                         {

@@ -277,7 +277,7 @@ namespace XL60_Slave_Debug
                     AM_DATA_Show(data);
                     break;
                 case CMDTYPE.DM_DO1_ON:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x06 || in_buf[4] != 0xFF || in_buf[5] != 0x00)
                     { }
                     else
@@ -286,7 +286,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.DM_DO1_OFF:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x06 || in_buf[4] != 0x00 || in_buf[5] != 0x00)
                     { }
                     else
@@ -295,7 +295,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.DM_DO2_ON:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x07 || in_buf[4] != 0xFF || in_buf[5] != 0x00)
                     { }
                     else
@@ -304,7 +304,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.DM_DO2_OFF:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x07 || in_buf[4] != 0x00 || in_buf[5] != 0x00)
                     { }
                     else
@@ -313,7 +313,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.DM_DO3_ON:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x08 || in_buf[4] != 0xFF || in_buf[5] != 0x00)
                     { }
                     else
@@ -322,7 +322,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.DM_DO3_OFF:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x08 || in_buf[4] != 0x00 || in_buf[5] != 0x00)
                     { }
                     else
@@ -331,7 +331,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.DM_DO4_ON:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x09 || in_buf[4] != 0xFF || in_buf[5] != 0x00)
                     { }
                     else
@@ -340,7 +340,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.DM_DO4_OFF:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x09 || in_buf[4] != 0x00 || in_buf[5] != 0x00)
                     { }
                     else
@@ -393,7 +393,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.CM_DO1_ON:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x06 || in_buf[4] != 0xFF || in_buf[5] != 0x00)
                     { }
                     else
@@ -402,7 +402,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.CM_DO1_OFF:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x06 || in_buf[4] != 0x00 || in_buf[5] != 0x00)
                     { }
                     else
@@ -411,7 +411,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.CM_DO2_ON:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x07 || in_buf[4] != 0xFF || in_buf[5] != 0x00)
                     { }
                     else
@@ -420,7 +420,7 @@ namespace XL60_Slave_Debug
                     }
                     break;
                 case CMDTYPE.CM_DO2_OFF:
-                    if (in_buf[0] != 0x00 || in_buf[1] != 0x10 || in_buf[2] != 0x00 ||
+                    if (in_buf[0] != 0x00 || in_buf[1] != 0x05 || in_buf[2] != 0x00 ||
                         in_buf[3] != 0x07 || in_buf[4] != 0x00 || in_buf[5] != 0x00)
                     { }
                     else
@@ -842,6 +842,7 @@ namespace XL60_Slave_Debug
                     serial.DataBits = Convert.ToInt16(databitBox.Text);
                     serial.Parity = (Parity)Enum.Parse(typeof(Parity), parityBox.Text);
                     serial.Encoding = Encoding.Default;
+                    serial.DataReceived -= new SerialDataReceivedEventHandler(DataReceivedHandler);
                     serial.DataReceived += new SerialDataReceivedEventHandler(DataReceivedHandler);
                     serial.Open();
                     SerialpictBox.Image = global::XL60_Slave_Debug.Properties.Resources.greenlight;
@@ -890,11 +891,14 @@ namespace XL60_Slave_Debug
         }
         void DataReceivedHandler(object sender, SerialDataReceivedEventArgs e)
         {
-            int n = serial.BytesToRead;//先记录下来，避免某种原因，人为的原因，操作几次之间时间长，缓存不一致
-            serial.Read(recvBuf, recvNum, n);
-            recvNum = recvNum + n;
-            count = 0;
-            rx_flag = true;
+            lock (recvBuf)
+            {
+                int n = serial.BytesToRead;//先记录下来，避免某种原因，人为的原因，操作几次之间时间长，缓存不一致
+                serial.Read(recvBuf, recvNum, n);
+                recvNum = recvNum + n;
+                count = 0;
+                rx_flag = true;
+            }
 
         }
         private void timer1_Tick(object sender, EventArgs e)
@@ -906,19 +910,22 @@ namespace XL60_Slave_Debug
 
                 /*处理接收数据*/
 
-                if (rx_flag)
+                lock (recvBuf)
                 {
-                    if (count >= 3)
+                    if (rx_flag)
                     {
-                        count = 0;
-                        rx_flag = false;
-                        byte[] mybyte = (byte[])recvBuf.Skip(0).Take(recvNum).ToArray();
-                        receiveBuf = Encoding.UTF8.GetString(mybyte);//注意：编码转换是根据recvNum的长度，这是关键
-                        this.Invoke(show, receiveBuf);
+                        if (count >= 3)
+                        {
+                            count = 0;
+                            rx_flag = false;
+                            byte[] mybyte = (byte[])recvBuf.Skip(0).Take(recvNum).ToArray();
+                            receiveBuf = Encoding.UTF8.GetString(mybyte);//注意：编码转换是根据recvNum的长度，这是关键
+                            this.Invoke(show, receiveBuf);
 
+                        }
+                        else
+                            count++;
                     }
-                    else
-                        count++;
                 }
             }
             LoopSending();
