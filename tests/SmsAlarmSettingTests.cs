@@ -269,7 +269,7 @@ namespace Tests
                 {
                     Form1 form = Configure(device);
                     string[] fields = { "cboSmsCode", "cboSmsOnly", "tboSmsTarTime", "tboSmsTransTar", "tboSmsTarget1", "tboSmsTarget4", "tboSmsOK", "tboSmsFail" };
-                    Do(form, "button2");
+                    Do(form, "btnSmsPramaRead");
                     Assert.Equal(new[] { "7BIT", "否", "0", "", "", "", "OK", "FAIL" }, Texts(form, fields));
                     Ui.Get<CheckBox>(form, "checkBoxOK").Checked = true;
                     Assert.Equal("4F 4B ", Ui.Text(form, "tboSmsOK"));
@@ -279,14 +279,14 @@ namespace Tests
                     for (int i = 1; i <= 4; i++) Ui.Type(form, "tboSmsTarget" + i, "1390000000" + i);
                     Ui.Type(form, "tboSmsOK", "E6 98 AF");
                     Ui.Type(form, "tboSmsFail", "否");
-                    Do(form, "button1");
+                    Do(form, "btnSmsPramaWrite");
                     Assert.Contains("AT+SMCODE=2|AT+SMONLY=1|AT+SMTART=0|AT+SMTARZ=|AT+SMTAR=1,13900000001|AT+SMTAR=2,13900000002|" +
                         "AT+SMTAR=3,13900000003|AT+SMTAR=4,13900000004|AT+SMOK=E698AF|AT+SMFAIL=E590A6", Sent(device));
 
                     Ui.Get<CheckBox>(form, "checkBoxOK").Checked = false;
                     Ui.Get<CheckBox>(form, "checkBoxFail").Checked = true;
                     for (int i = 1; i <= 4; i++) Ui.Type(form, "tboSmsTarget" + i, "");
-                    Do(form, "button2");
+                    Do(form, "btnSmsPramaRead");
                     Assert.Equal(new[] { "UCS2", "是", "0", "", "13900000001", "13900000004", "是", "E5 90 A6 " }, Texts(form, fields));
                     Assert.Equal("13900000003", Ui.Text(form, "tboSmsTarget3"));
                     Ui.Get<CheckBox>(form, "checkBoxFail").Checked = false;
@@ -338,10 +338,10 @@ namespace Tests
                 Ui.Run(() =>
                 {
                     Form1 form = Configure(device);
-                    Do(form, "button4");
+                    Do(form, "btnSetRtc");
                     string set = Sent(device).Split('|').Last();
                     Assert.Matches(@"^AT\+zRTC=\d{14}$", set);
-                    Do(form, "button3");
+                    Do(form, "btnReadRtc");
                     string shown = Ui.Text(form, "tboSpRecv").Split(new[] { "\r\n" }, StringSplitOptions.None).Last(l => l.StartsWith("zRTC="));
                     Assert.True(Math.Abs((DateTime.ParseExact(shown.Substring(5), "yyyyMMddHHmmss", null) -
                         DateTime.ParseExact(set.Substring(8), "yyyyMMddHHmmss", null)).TotalSeconds) < 5);
@@ -468,12 +468,12 @@ namespace Tests
                 Ui.Get<ComboBox>(form, "cboNetType").SelectedIndex = 1;
                 Ui.Get<CheckBox>(form, "checkBoxHB").Checked = true;
                 Ui.Type(form, "tboHeartBeat", "A1B2");
-                Ui.Click(form, "toolStripMenuItem2");
+                Ui.Click(form, "保存配置到文件ToolStripMenuItem");
                 Assert.Contains("ApnName=SAVED", File.ReadAllText(settings));
                 Ui.Type(form, "tboApnName", "CHANGED");
                 Ui.Get<ComboBox>(form, "cboNetType").SelectedIndex = 0;
                 Ui.Type(form, "tboHeartBeat", "");
-                Ui.Click(form, "toolStripMenuItem3");
+                Ui.Click(form, "从文件读取配置ToolStripMenuItem");
                 Assert.Equal(new[] { "SAVED", "UDP", "A1 B2 " }, Texts(form, "tboApnName", "cboNetType", "tboHeartBeat"));
 
                 Ui.Type(form, "tboPhone", "13900000077");
@@ -531,7 +531,7 @@ namespace Tests
                     Ui.Type(form, "tboSend", "AT+SMCODE=x");
                     Ui.Click(form, "btnSend");
                     Assert.True(Ui.Until(() => device.Output.Contains("recv: AT+SMCODE=x")));
-                    Do(form, "button2");
+                    Do(form, "btnSmsPramaRead");
                     Assert.Equal(new[] { "", "0", "OK", "FAIL" }, Texts(form, "cboSmsCode", "tboSmsTarTime", "tboSmsOK", "tboSmsFail"));
                     lock (statuses) Assert.Equal("操作成功", statuses.Last(s => s != "欢迎使用"));
 

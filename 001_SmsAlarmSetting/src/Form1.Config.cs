@@ -174,12 +174,12 @@ namespace SmsAlarmSetting
             }
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void 保存配置到文件ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SavePrama();
         }
 
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void 从文件读取配置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             GetPrama();
         }
@@ -702,7 +702,7 @@ namespace SmsAlarmSetting
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnSmsPramaRead_Click(object sender, EventArgs e)
         {
             try
             {
@@ -715,7 +715,7 @@ namespace SmsAlarmSetting
             }
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btnSmsPramaWrite_Click(object sender, EventArgs e)
         {
             try
             {

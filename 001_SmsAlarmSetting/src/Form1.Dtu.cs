@@ -62,7 +62,7 @@ namespace SmsAlarmSetting
         /// <summary>
         /// 指令：-查询实时时钟
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void btnReadRtc_Click(object sender, EventArgs e)
         {
             try
             {
@@ -82,7 +82,7 @@ namespace SmsAlarmSetting
         /// <summary>
         /// 指令：-设置实时时钟
         /// </summary>
-        private void button4_Click(object sender, EventArgs e)
+        private void btnSetRtc_Click(object sender, EventArgs e)
         {
             try
             {
@@ -314,7 +314,7 @@ namespace SmsAlarmSetting
             spSendCmd(Sp, cmdSer);
 
             btnSpPramaWrite_Click(this, System.EventArgs.Empty);
-            button1_Click_1(this, System.EventArgs.Empty);
+            btnSmsPramaWrite_Click(this, System.EventArgs.Empty);
 
             btnNetPramaWrite_Click(this, System.EventArgs.Empty);
 
@@ -345,7 +345,7 @@ namespace SmsAlarmSetting
                 spSendCmd(Sp, cmdSer);
 
                 btnSpPramaRead_Click(this, System.EventArgs.Empty);
-                button2_Click(this, System.EventArgs.Empty);
+                btnSmsPramaRead_Click(this, System.EventArgs.Empty);
               
                 btnNetPramaRead_Click(this, System.EventArgs.Empty);
               
