@@ -114,9 +114,9 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData(2, "AM:PT100", "tabPage1 tabPage4")]
-        [InlineData(5, "DM", "tabPage2")]
-        [InlineData(7, "CM:PT100", "tabPage3 tabPage4")]
+        [InlineData(2, "AM:PT100", "am_tabPage ao_tabPage")]
+        [InlineData(5, "DM", "dm_tabPage")]
+        [InlineData(7, "CM:PT100", "cm_tabPage ao_tabPage")]
         public void DeviceInfo1ShowsThePagesOfTheModuleType(int type, string typeText, string pages)
         {
             using (Device device = new Device("xl60_slave.py", "--type " + type))

@@ -89,7 +89,7 @@ namespace XL60_Slave_Debug
             this.关于ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.说明ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.devtabCtrl = new System.Windows.Forms.TabControl();
-            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.am_tabPage = new System.Windows.Forms.TabPage();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.am_ai1_label = new System.Windows.Forms.Label();
             this.am_loopCheckBox = new System.Windows.Forms.CheckBox();
@@ -118,7 +118,7 @@ namespace XL60_Slave_Debug
             this.am_adjust2_label = new System.Windows.Forms.Label();
             this.am_adjustR1_Btn = new System.Windows.Forms.Button();
             this.am_adjustR2_Btn = new System.Windows.Forms.Button();
-            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.dm_tabPage = new System.Windows.Forms.TabPage();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.dm_do4_pictBox = new System.Windows.Forms.PictureBox();
             this.dm_do3_pictBox = new System.Windows.Forms.PictureBox();
@@ -143,7 +143,7 @@ namespace XL60_Slave_Debug
             this.dm_di3_pictBox = new System.Windows.Forms.PictureBox();
             this.dm_di2_pictBox = new System.Windows.Forms.PictureBox();
             this.dm_di1_pictBox = new System.Windows.Forms.PictureBox();
-            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.cm_tabPage = new System.Windows.Forms.TabPage();
             this.groupBox13 = new System.Windows.Forms.GroupBox();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.cm_di1_pictBox = new System.Windows.Forms.PictureBox();
@@ -170,7 +170,7 @@ namespace XL60_Slave_Debug
             this.cm_adjust2_label = new System.Windows.Forms.Label();
             this.cm_adjustR1_Btn = new System.Windows.Forms.Button();
             this.cm_adjustR2_Btn = new System.Windows.Forms.Button();
-            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.ao_tabPage = new System.Windows.Forms.TabPage();
             this.label40 = new System.Windows.Forms.Label();
             this.am_ao2_Btn = new System.Windows.Forms.Button();
             this.am_ao3_Btn = new System.Windows.Forms.Button();
@@ -212,10 +212,10 @@ namespace XL60_Slave_Debug
             this.groupBox2.SuspendLayout();
             this.menuStrip1.SuspendLayout();
             this.devtabCtrl.SuspendLayout();
-            this.tabPage1.SuspendLayout();
+            this.am_tabPage.SuspendLayout();
             this.groupBox5.SuspendLayout();
             this.am_groupBox.SuspendLayout();
-            this.tabPage2.SuspendLayout();
+            this.dm_tabPage.SuspendLayout();
             this.groupBox7.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dm_do4_pictBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dm_do3_pictBox)).BeginInit();
@@ -230,7 +230,7 @@ namespace XL60_Slave_Debug
             ((System.ComponentModel.ISupportInitialize)(this.dm_di3_pictBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dm_di2_pictBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dm_di1_pictBox)).BeginInit();
-            this.tabPage3.SuspendLayout();
+            this.cm_tabPage.SuspendLayout();
             this.groupBox13.SuspendLayout();
             this.groupBox4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cm_di1_pictBox)).BeginInit();
@@ -239,7 +239,7 @@ namespace XL60_Slave_Debug
             ((System.ComponentModel.ISupportInitialize)(this.cm_do1_pictBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cm_do2_pictBox)).BeginInit();
             this.cm_groupBox.SuspendLayout();
-            this.tabPage4.SuspendLayout();
+            this.ao_tabPage.SuspendLayout();
             this.groupBox3.SuspendLayout();
             this.groupBox14.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.statusPictBox)).BeginInit();
@@ -918,27 +918,27 @@ namespace XL60_Slave_Debug
             // 
             // devtabCtrl
             // 
-            this.devtabCtrl.Controls.Add(this.tabPage1);
-            this.devtabCtrl.Controls.Add(this.tabPage2);
-            this.devtabCtrl.Controls.Add(this.tabPage3);
-            this.devtabCtrl.Controls.Add(this.tabPage4);
+            this.devtabCtrl.Controls.Add(this.am_tabPage);
+            this.devtabCtrl.Controls.Add(this.dm_tabPage);
+            this.devtabCtrl.Controls.Add(this.cm_tabPage);
+            this.devtabCtrl.Controls.Add(this.ao_tabPage);
             this.devtabCtrl.Location = new System.Drawing.Point(7, 16);
             this.devtabCtrl.Name = "devtabCtrl";
             this.devtabCtrl.SelectedIndex = 0;
             this.devtabCtrl.Size = new System.Drawing.Size(274, 316);
             this.devtabCtrl.TabIndex = 57;
             // 
-            // tabPage1
+            // am_tabPage
             // 
-            this.tabPage1.Controls.Add(this.groupBox5);
-            this.tabPage1.Controls.Add(this.am_groupBox);
-            this.tabPage1.Location = new System.Drawing.Point(4, 22);
-            this.tabPage1.Name = "tabPage1";
-            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage1.Size = new System.Drawing.Size(266, 290);
-            this.tabPage1.TabIndex = 0;
-            this.tabPage1.Text = "AM";
-            this.tabPage1.UseVisualStyleBackColor = true;
+            this.am_tabPage.Controls.Add(this.groupBox5);
+            this.am_tabPage.Controls.Add(this.am_groupBox);
+            this.am_tabPage.Location = new System.Drawing.Point(4, 22);
+            this.am_tabPage.Name = "am_tabPage";
+            this.am_tabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.am_tabPage.Size = new System.Drawing.Size(266, 290);
+            this.am_tabPage.TabIndex = 0;
+            this.am_tabPage.Text = "AM";
+            this.am_tabPage.UseVisualStyleBackColor = true;
             // 
             // groupBox5
             // 
@@ -1216,23 +1216,23 @@ namespace XL60_Slave_Debug
             this.am_adjustR2_Btn.UseVisualStyleBackColor = true;
             this.am_adjustR2_Btn.Click += new System.EventHandler(this.am_adjustR2_Btn_Click);
             // 
-            // tabPage2
+            // dm_tabPage
             // 
-            this.tabPage2.Controls.Add(this.groupBox7);
-            this.tabPage2.Controls.Add(this.dm_loopCheckBox);
-            this.tabPage2.Controls.Add(this.dm_dataReadBtn);
-            this.tabPage2.Controls.Add(this.groupBox11);
-            this.tabPage2.Controls.Add(this.groupBox10);
-            this.tabPage2.Controls.Add(this.groupBox9);
-            this.tabPage2.Controls.Add(this.groupBox8);
-            this.tabPage2.Controls.Add(this.groupBox6);
-            this.tabPage2.Location = new System.Drawing.Point(4, 22);
-            this.tabPage2.Name = "tabPage2";
-            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage2.Size = new System.Drawing.Size(266, 290);
-            this.tabPage2.TabIndex = 1;
-            this.tabPage2.Text = "DM";
-            this.tabPage2.UseVisualStyleBackColor = true;
+            this.dm_tabPage.Controls.Add(this.groupBox7);
+            this.dm_tabPage.Controls.Add(this.dm_loopCheckBox);
+            this.dm_tabPage.Controls.Add(this.dm_dataReadBtn);
+            this.dm_tabPage.Controls.Add(this.groupBox11);
+            this.dm_tabPage.Controls.Add(this.groupBox10);
+            this.dm_tabPage.Controls.Add(this.groupBox9);
+            this.dm_tabPage.Controls.Add(this.groupBox8);
+            this.dm_tabPage.Controls.Add(this.groupBox6);
+            this.dm_tabPage.Location = new System.Drawing.Point(4, 22);
+            this.dm_tabPage.Name = "dm_tabPage";
+            this.dm_tabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.dm_tabPage.Size = new System.Drawing.Size(266, 290);
+            this.dm_tabPage.TabIndex = 1;
+            this.dm_tabPage.Text = "DM";
+            this.dm_tabPage.UseVisualStyleBackColor = true;
             // 
             // groupBox7
             // 
@@ -1484,17 +1484,17 @@ namespace XL60_Slave_Debug
             this.dm_di1_pictBox.TabIndex = 13;
             this.dm_di1_pictBox.TabStop = false;
             // 
-            // tabPage3
+            // cm_tabPage
             // 
-            this.tabPage3.Controls.Add(this.groupBox13);
-            this.tabPage3.Controls.Add(this.cm_groupBox);
-            this.tabPage3.Location = new System.Drawing.Point(4, 22);
-            this.tabPage3.Name = "tabPage3";
-            this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage3.Size = new System.Drawing.Size(266, 290);
-            this.tabPage3.TabIndex = 2;
-            this.tabPage3.Text = "CM";
-            this.tabPage3.UseVisualStyleBackColor = true;
+            this.cm_tabPage.Controls.Add(this.groupBox13);
+            this.cm_tabPage.Controls.Add(this.cm_groupBox);
+            this.cm_tabPage.Location = new System.Drawing.Point(4, 22);
+            this.cm_tabPage.Name = "cm_tabPage";
+            this.cm_tabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.cm_tabPage.Size = new System.Drawing.Size(266, 290);
+            this.cm_tabPage.TabIndex = 2;
+            this.cm_tabPage.Text = "CM";
+            this.cm_tabPage.UseVisualStyleBackColor = true;
             // 
             // groupBox13
             // 
@@ -1762,28 +1762,28 @@ namespace XL60_Slave_Debug
             this.cm_adjustR2_Btn.UseVisualStyleBackColor = true;
             this.cm_adjustR2_Btn.Click += new System.EventHandler(this.cm_adjustR2_Btn_Click);
             // 
-            // tabPage4
+            // ao_tabPage
             // 
-            this.tabPage4.Controls.Add(this.label40);
-            this.tabPage4.Controls.Add(this.am_ao2_Btn);
-            this.tabPage4.Controls.Add(this.am_ao3_Btn);
-            this.tabPage4.Controls.Add(this.am_ao4_Btn);
-            this.tabPage4.Controls.Add(this.am_ao1_Btn);
-            this.tabPage4.Controls.Add(this.label36);
-            this.tabPage4.Controls.Add(this.am_ao4_Box);
-            this.tabPage4.Controls.Add(this.label37);
-            this.tabPage4.Controls.Add(this.am_ao3_Box);
-            this.tabPage4.Controls.Add(this.label38);
-            this.tabPage4.Controls.Add(this.am_ao2_Box);
-            this.tabPage4.Controls.Add(this.label39);
-            this.tabPage4.Controls.Add(this.am_ao1_Box);
-            this.tabPage4.Location = new System.Drawing.Point(4, 22);
-            this.tabPage4.Name = "tabPage4";
-            this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage4.Size = new System.Drawing.Size(266, 290);
-            this.tabPage4.TabIndex = 3;
-            this.tabPage4.Text = "AO:4~20MA";
-            this.tabPage4.UseVisualStyleBackColor = true;
+            this.ao_tabPage.Controls.Add(this.label40);
+            this.ao_tabPage.Controls.Add(this.am_ao2_Btn);
+            this.ao_tabPage.Controls.Add(this.am_ao3_Btn);
+            this.ao_tabPage.Controls.Add(this.am_ao4_Btn);
+            this.ao_tabPage.Controls.Add(this.am_ao1_Btn);
+            this.ao_tabPage.Controls.Add(this.label36);
+            this.ao_tabPage.Controls.Add(this.am_ao4_Box);
+            this.ao_tabPage.Controls.Add(this.label37);
+            this.ao_tabPage.Controls.Add(this.am_ao3_Box);
+            this.ao_tabPage.Controls.Add(this.label38);
+            this.ao_tabPage.Controls.Add(this.am_ao2_Box);
+            this.ao_tabPage.Controls.Add(this.label39);
+            this.ao_tabPage.Controls.Add(this.am_ao1_Box);
+            this.ao_tabPage.Location = new System.Drawing.Point(4, 22);
+            this.ao_tabPage.Name = "ao_tabPage";
+            this.ao_tabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.ao_tabPage.Size = new System.Drawing.Size(266, 290);
+            this.ao_tabPage.TabIndex = 3;
+            this.ao_tabPage.Text = "AO:4~20MA";
+            this.ao_tabPage.UseVisualStyleBackColor = true;
             // 
             // label40
             // 
@@ -2123,13 +2123,13 @@ namespace XL60_Slave_Debug
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.devtabCtrl.ResumeLayout(false);
-            this.tabPage1.ResumeLayout(false);
+            this.am_tabPage.ResumeLayout(false);
             this.groupBox5.ResumeLayout(false);
             this.groupBox5.PerformLayout();
             this.am_groupBox.ResumeLayout(false);
             this.am_groupBox.PerformLayout();
-            this.tabPage2.ResumeLayout(false);
-            this.tabPage2.PerformLayout();
+            this.dm_tabPage.ResumeLayout(false);
+            this.dm_tabPage.PerformLayout();
             this.groupBox7.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dm_do4_pictBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dm_do3_pictBox)).EndInit();
@@ -2144,7 +2144,7 @@ namespace XL60_Slave_Debug
             ((System.ComponentModel.ISupportInitialize)(this.dm_di3_pictBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dm_di2_pictBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dm_di1_pictBox)).EndInit();
-            this.tabPage3.ResumeLayout(false);
+            this.cm_tabPage.ResumeLayout(false);
             this.groupBox13.ResumeLayout(false);
             this.groupBox13.PerformLayout();
             this.groupBox4.ResumeLayout(false);
@@ -2155,8 +2155,8 @@ namespace XL60_Slave_Debug
             ((System.ComponentModel.ISupportInitialize)(this.cm_do2_pictBox)).EndInit();
             this.cm_groupBox.ResumeLayout(false);
             this.cm_groupBox.PerformLayout();
-            this.tabPage4.ResumeLayout(false);
-            this.tabPage4.PerformLayout();
+            this.ao_tabPage.ResumeLayout(false);
+            this.ao_tabPage.PerformLayout();
             this.groupBox3.ResumeLayout(false);
             this.groupBox14.ResumeLayout(false);
             this.groupBox14.PerformLayout();
@@ -2235,8 +2235,8 @@ namespace XL60_Slave_Debug
         private System.Windows.Forms.ToolStripMenuItem 关于ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 说明ToolStripMenuItem;
         private System.Windows.Forms.TabControl devtabCtrl;
-        private System.Windows.Forms.TabPage tabPage1;
-        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.TabPage am_tabPage;
+        private System.Windows.Forms.TabPage cm_tabPage;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.CheckBox am_loopCheckBox;
         private System.Windows.Forms.Button am_dataReadBtn;
@@ -2261,7 +2261,7 @@ namespace XL60_Slave_Debug
         private System.Windows.Forms.Button cm_do1_onBtn;
         private System.Windows.Forms.GroupBox groupBox5;
         private System.Windows.Forms.GroupBox am_groupBox;
-        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.TabPage dm_tabPage;
         private System.Windows.Forms.GroupBox groupBox8;
         private System.Windows.Forms.Button dm_do1_onBtn;
         private System.Windows.Forms.GroupBox groupBox6;
@@ -2342,7 +2342,7 @@ namespace XL60_Slave_Debug
         private System.Windows.Forms.Button devType_WriteBtn;
         private System.Windows.Forms.ComboBox devTypeBox;
         public System.Windows.Forms.Timer timer1;
-        private System.Windows.Forms.TabPage tabPage4;
+        private System.Windows.Forms.TabPage ao_tabPage;
         private System.Windows.Forms.Button am_ao2_Btn;
         private System.Windows.Forms.Button am_ao3_Btn;
         private System.Windows.Forms.Button am_ao4_Btn;

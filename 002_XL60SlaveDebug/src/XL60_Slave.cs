@@ -41,10 +41,10 @@ namespace XL60_Slave_Debug
             parityBox.SelectedIndex = 0;
             devTypeBox.SelectedIndex = 0;
             Get_PortName();
-            this.tabPage1.Parent = null;
-            this.tabPage2.Parent = null;
-            this.tabPage3.Parent = null;
-            this.tabPage4.Parent = null;
+            this.am_tabPage.Parent = null;
+            this.dm_tabPage.Parent = null;
+            this.cm_tabPage.Parent = null;
+            this.ao_tabPage.Parent = null;
             ChatStatus = COMMUNICATE_STATUS.ERROR;
             LightOvertimeStatus();
         }
@@ -545,25 +545,25 @@ namespace XL60_Slave_Debug
             switch (DevType)
             {
                 case DEVTYPE.DEV_IS_AM:
-                    this.tabPage4.Parent = null;
-                    this.tabPage1.Parent = this.devtabCtrl;
-                    this.tabPage2.Parent = null;
-                    this.tabPage3.Parent = null;
-                    this.tabPage4.Parent = this.devtabCtrl;
+                    this.ao_tabPage.Parent = null;
+                    this.am_tabPage.Parent = this.devtabCtrl;
+                    this.dm_tabPage.Parent = null;
+                    this.cm_tabPage.Parent = null;
+                    this.ao_tabPage.Parent = this.devtabCtrl;
                     break;
                 case DEVTYPE.DEV_IS_DM:
-                    this.tabPage4.Parent = null;
-                    this.tabPage1.Parent = null;
-                    this.tabPage2.Parent = this.devtabCtrl;
-                    this.tabPage3.Parent = null;
-                    this.tabPage4.Parent = null;
+                    this.ao_tabPage.Parent = null;
+                    this.am_tabPage.Parent = null;
+                    this.dm_tabPage.Parent = this.devtabCtrl;
+                    this.cm_tabPage.Parent = null;
+                    this.ao_tabPage.Parent = null;
                     break;
                 case DEVTYPE.DEV_IS_CM:
-                    this.tabPage4.Parent = null;
-                    this.tabPage1.Parent = null;
-                    this.tabPage2.Parent = null;
-                    this.tabPage3.Parent = this.devtabCtrl;
-                    this.tabPage4.Parent = this.devtabCtrl;
+                    this.ao_tabPage.Parent = null;
+                    this.am_tabPage.Parent = null;
+                    this.dm_tabPage.Parent = null;
+                    this.cm_tabPage.Parent = this.devtabCtrl;
+                    this.ao_tabPage.Parent = this.devtabCtrl;
                     break;
                 default:
                     break;
