@@ -458,13 +458,13 @@ namespace SmsAlarmSetting
                 string dmTo = "AT+DMTO=" + tboDmTo.Text;   
                 string dmfc = "";
                 if (cboDMFC.Checked) dmfc = "AT+DMFC=1"; else dmfc = "AT+DMFC=0";
-                string dmtc = "";
-                if (cboDMBC.Checked) dmtc = "AT+DMBC=1"; else dmtc = "AT+DMBC=0";
+                string dmbc = "";
+                if (cboDMBC.Checked) dmbc = "AT+DMBC=1"; else dmbc = "AT+DMBC=0";
                 string s485 = "";
                 if (cboRS485.Checked) s485 = "AT+SERRS485=1"; else s485 = "AT+SERRS485=0";
 
                 spSendCmd(Sp, new string[] { Serbaud,SerStop,SerData,Sercheck,dmTo,
-                    dmfc,dmtc,s485,"AT+SERTIME=" + tboSERTIME.Text,"AT+SERRBI=" + tboSERRBI.Text,
+                    dmfc,dmbc,s485,"AT+SERTIME=" + tboSERTIME.Text,"AT+SERRBI=" + tboSERRBI.Text,
                     "AT+SERTBI=" + tboSERTBI.Text  });
             }
             catch (Exception er)
@@ -785,11 +785,11 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    byte[] strTmp = System.Text.Encoding.Default.GetBytes(tboSmsOK.Text);
+                    byte[] bStr = System.Text.Encoding.Default.GetBytes(tboSmsOK.Text);
                     dtu.smsOK = "";
-                    for (int c = 0; c < strTmp.Length; c++)
+                    for (int c = 0; c < bStr.Length; c++)
                     {
-                        dtu.smsOK += strTmp[c].ToString("X2");
+                        dtu.smsOK += bStr[c].ToString("X2");
                     }
                 }
             }
@@ -847,11 +847,11 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    byte[] strTmp = System.Text.Encoding.Default.GetBytes(tboSmsFail.Text);
+                    byte[] bStr = System.Text.Encoding.Default.GetBytes(tboSmsFail.Text);
                     dtu.smsFail = "";
-                    for (int c = 0; c < strTmp.Length; c++)
+                    for (int c = 0; c < bStr.Length; c++)
                     {
-                        dtu.smsFail += strTmp[c].ToString("X2");
+                        dtu.smsFail += bStr[c].ToString("X2");
                     }
                 }
             }

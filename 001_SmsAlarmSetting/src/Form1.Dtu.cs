@@ -114,9 +114,9 @@ namespace SmsAlarmSetting
 
                 if (cboDtuHead.Checked)
                 {
-                    foreach (byte str in bLoad)
+                    foreach (byte b in bLoad)
                     {
-                        tboDtuHead.Text += str.ToString("X2") + " "; 
+                        tboDtuHead.Text += b.ToString("X2") + " "; 
                     }
                 }
                 else
@@ -144,9 +144,9 @@ namespace SmsAlarmSetting
 
                 if (cboDtuRear.Checked)
                 {
-                    foreach (byte str in bLoad)
+                    foreach (byte b in bLoad)
                     {
-                        tboDtuRear.Text += str.ToString("X2") + " ";
+                        tboDtuRear.Text += b.ToString("X2") + " ";
                     }
                 }
                 else
@@ -174,9 +174,9 @@ namespace SmsAlarmSetting
 
                 if (cboOnlineMsg.Checked)
                 {
-                    foreach (byte str in bLoad)
+                    foreach (byte b in bLoad)
                     {
-                        tboOnlineMsg.Text += str.ToString("X2") + " ";
+                        tboOnlineMsg.Text += b.ToString("X2") + " ";
                     }
                 }
                 else

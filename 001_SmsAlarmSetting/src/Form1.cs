@@ -75,11 +75,11 @@ namespace SmsAlarmSetting
                 this.updateText = new UpdateTextEventHandler(UpdateTextBox);
 
                 //初始化加载本机可用串口
-                string[] cosIndex = SerialPort.GetPortNames();
+                string[] ports = SerialPort.GetPortNames();
                 cboSps.Items.Clear();
-                for (int i = 0; i < cosIndex.Length; i++)
+                for (int i = 0; i < ports.Length; i++)
                 {
-                    this.cboSps.Items.Add(cosIndex[i]);
+                    this.cboSps.Items.Add(ports[i]);
                 }
 
                 if (this.cboSps.Items.Count > 0)
