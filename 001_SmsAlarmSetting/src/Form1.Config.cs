@@ -633,8 +633,7 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    byte[] strTmp = System.Text.Encoding.Default.GetBytes(tboHeartBeat.Text);
-                    dtu.cmHB = strTmp;
+                    dtu.cmHB = System.Text.Encoding.Default.GetBytes(tboHeartBeat.Text);
                 }
             }
             catch (Exception er)
@@ -669,8 +668,7 @@ namespace SmsAlarmSetting
                 }
                 else
                 {
-                    byte[] strTmp = System.Text.Encoding.Default.GetBytes(tboReg.Text);
-                    dtu.dtuReg = strTmp;
+                    dtu.dtuReg = System.Text.Encoding.Default.GetBytes(tboReg.Text);
                 }
             }
             catch (Exception er)

@@ -27,7 +27,7 @@ namespace SmsAlarmSetting
         private device dev = new device();
 
         //实时时钟的时间偏差
-        private TimeSpan rtcTimeSpan = DateTime.Now - DateTime.Now;
+        private TimeSpan rtcTimeSpan = TimeSpan.Zero;
 
         private DTU dtu = new DTU();
 
@@ -857,9 +857,8 @@ namespace SmsAlarmSetting
         {
             try
             {
-                string s2 = "AT+DTUPHONE=" + this.tboPhone.Text;
-                string s3 = "AT+DTUPWD=" + this.tboPwd.Text;
-                string[] cmds = { s2, s3, "AT+DTUDID=" + this.tboDID.Text };
+                string[] cmds = { "AT+DTUPHONE=" + this.tboPhone.Text, "AT+DTUPWD=" + this.tboPwd.Text,
+                                    "AT+DTUDID=" + this.tboDID.Text };
                 spSendCmd(Sp, cmds);
             }
             catch (Exception ex)

@@ -134,7 +134,7 @@ namespace XL60_Slave_Debug
                 {
                     if ((crc_data & 0x0001) == 0x0001)/* bit0为1 */
                     {
-                        crc_data = (uint)(crc_data >> 1 ^ 0xA001);/* 当前crc计算占用寄存器右移1位并跳过最低位，然后与异或算子进行异或处理 */
+                        crc_data = crc_data >> 1 ^ 0xA001;/* 当前crc计算占用寄存器右移1位并跳过最低位，然后与异或算子进行异或处理 */
                     }
                     else
                     {
@@ -168,7 +168,7 @@ namespace XL60_Slave_Debug
             if (dev != 0)
                 return -1;
             len -= 2;
-            if (!crc16_check(in_buf, (ushort)len))
+            if (!crc16_check(in_buf, len))
                 return -1;
 
             byte[] data;
@@ -918,7 +918,7 @@ namespace XL60_Slave_Debug
                         {
                             count = 0;
                             rx_flag = false;
-                            byte[] mybyte = (byte[])recvBuf.Skip(0).Take(recvNum).ToArray();
+                            byte[] mybyte = recvBuf.Take(recvNum).ToArray();
                             receiveBuf = Encoding.UTF8.GetString(mybyte);//注意：编码转换是根据recvNum的长度，这是关键
                             this.Invoke(show, receiveBuf);
 
